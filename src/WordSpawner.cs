@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class WordSpawner : MonoBehaviour
+{
+    public WordDisplay SpawnWord()
+    {
+        return new WordDisplay();
+    }
+}
