@@ -141,7 +141,7 @@ public class WordManager : MonoBehaviour
      public void removeLastWord () {
          words[0].disappearWord();
          words.Remove(words[0]);
-         hasActiveWord = false;
+         hasActiveWord = hasActiveWord && words.Contains(activeWord);
          Debug.Log ("Word fell out");
      }
 

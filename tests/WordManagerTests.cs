@@ -69,7 +69,7 @@ public class WordManagerTests
     {
         WordManager manager = Start();
         Word good = manager.words[1];
-        manager.TypeLetter(good.word[0]);
+        manager.TypeLetter('f');
 
         manager.removeLastWord();
 
